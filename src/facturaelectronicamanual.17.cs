@@ -17,7 +17,7 @@ using System.Xml.Serialization;
 using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
-	public class facturaelectronicamanual : GXDataArea , IRequiresSessionState
+	public partial class facturaelectronicamanual : GXDataArea , IRequiresSessionState
 	{
 		protected void SendRow0O4( )
 		{

@@ -64,13 +64,6 @@ namespace GeneXus.Programs
 			webExecute();
 		}
 
-		protected override void createObjects( )
-		{
-			cmbFEIDDocTipoCFE = new GXCombobox();
-			cmbFEIDDocFmaPago = new GXCombobox();
-			cmbFERECTipoDocRecep = new GXCombobox();
-		}
-
 		protected void INITENV( )
 		{
 			if ( GxWebError != 0 )

@@ -32,25 +32,6 @@ namespace GeneXus.Programs
 	public partial class facturaelectronicamanual : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// The parameterless constructor only sets the theme. INITWEB calls SetDefaultTheme with
-		/// the same name on every request, so a theme change has to be made in both places or the
-		/// two will disagree depending on which one ran last.
-		/// </summary>
-		public facturaelectronicamanual( )
-		{
-			context.SetDefaultTheme("Carmine");
-		}
-
-		/// <summary>
-		/// This constructor stores the caller's context and sets no theme. A page built this way
-		/// gets its theme only from the later SetDefaultTheme call in INITWEB, if that runs.
-		/// </summary>
-		public facturaelectronicamanual( IGxContext context )
-		{
-			this.context = context;
-		}
-
-		/// <summary>
 		/// Always reports single-page mode for the whole class. This is a constant answer and is
 		/// separate from the per-request check: webExecute still asks context.isSpaRequest on each
 		/// call before it turns JS output off, so this property alone does not decide that.
@@ -120,108 +101,6 @@ namespace GeneXus.Programs
 			// name is the same literal the parameterless constructor uses.
 			context.SetDefaultTheme("Carmine");
 			context.NewGridHtmlType(true);
-		}
-
-		/// <summary>
-		/// Request entry point. Control runs from cleanup, to a redirect check, to object creation
-		/// and initialize, then the Start event, the HTML head and the domain and GXASR13 calls on
-		/// full loads. Output is finished only in the finally block, so it still happens when an
-		/// exception escapes.
-		/// </summary>
-		public override void webExecute( )
-		{
-			try
-			{
-				this.cleanup();
-				// A pending redirect ends the request early. createObjects and initialize are
-				// skipped, so the grid and combo fields stay as they were, and only the redirect
-				// and queued Ajax commands go out. The finally block still runs, but
-				// toggleJsOutput has not been refreshed on this path.
-				if ( context.WillRedirect( ) )
-				{
-					context.Redirect( context.wjLoc );
-					context.DispatchAjaxCommands();
-				}
-				else
-				{
-					// createObjects must come before initialize and before anything that renders.
-					// Until it runs, the seven GXWebGrid containers and three GXCombobox fields
-					// are null, as object fields are by default.
-					createObjects();
-					initialize();
-					// The Start event branch runs for full loads and for Ajax calls aimed at the
-					// main program. toggleJsOutput records whether JS output was on before an SPA
-					// request turns it off. enableJsOutput on the following line then turns output
-					// back on for every request, so only toggleJsOutput keeps the earlier state
-					// for the finally block.
-					if ( ! context.isAjaxRequest( ) || context.isAjaxRequestForMainProgram( ) )
-					{
-						/* Execute user event: Event Start */
-						toggleJsOutput = context.isJsOutputEnabled( );
-						if ( context.isSpaRequest( ) )
-						{
-							disableJsOutput();
-						}
-					}
-					enableJsOutput();
-					// Only full (non-Ajax) requests get an HTML head: the title, a UTF-8
-					// content-type meta tag, and FormProcess attributes that tell the form Enter
-					// is handled (data-HasEnter true) and not skipped (data-Skiponenter false).
-					// Ajax answers are JSON and carry no head.
-					if ( ! context.isAjaxRequest( ) )
-					{
-						context.WriteHtmlHeader( "");
-						context.WriteHtmlText( "<title>") ;
-						context.SendWebValue( "Empresa Factura electrónica manual") ;
-						context.WriteHtmlTextNl( "</title>") ;
-						context.WriteHtmlText( "<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\">") ;
-						context.CloseHtmlHeader();
-						FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
-					}
-					// This pop tests only local-storage support, while the push in INITWEB also
-					// needs a non-Ajax request. For a full request from a client without local
-					// storage the two match up one push to one pop.
-					if ( ! context.IsLocalStorageSupported( ) )
-					{
-						context.PopCurUrl();
-					}
-					// Domain declarations and GXASR13 run only for plain full-page loads, neither
-					// SPA nor Ajax. Partial updates therefore skip both, and anything that must
-					// happen on every request cannot live inside these calls.
-					if ( ! context.isSpaRequest( ) && ! context.isAjaxRequest( ) )
-					{
-						DeclareDomains( ) ;
-						GXASR13( ) ;
-					}
-				}
-			}
-			catch ( Exception e ) {
-				// A bare throw passes the exception on with its original stack trace. The finally
-				// block below still runs before the exception leaves webExecute, so output can be
-				// completed even on failure.
-				throw ;
-			}
-			finally
-			{
-				// Output is completed only when toggleJsOutput is set and JS output is enabled.
-				// Ajax requests get the JSON response appended; full non-SPA pages get their HTML
-				// closed and data binding released. An SPA request that is not Ajax falls through
-				// both tests and gets neither step here.
-				if ( toggleJsOutput )
-				{
-					if ( context.isJsOutputEnabled( ) )
-					{
-						if ( context.isAjaxRequest( ) )
-						{
-							context.GX_webresponse.AddString(context.getJSONResponse( ));
-						}
-						if ( ! context.isAjaxRequest( ) && ! context.isSpaRequest( ) )
-						{
-							context.CloseHtml( ); DatabindingCleanup( );
-						}
-					}
-				}
-			}
 		}
 
 		/// <summary>
