@@ -293,19 +293,9 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
-            /* Using cursor T000O10 */
-            pr_default.execute(8, new Object[] {A1EmpresaId, n1EmpresaId, A2FEFechaAlta});
-            if ( (pr_default.getStatus(8) != 101) )
-            {
-               GXt_int1 = A3FECabId;
-               new prcdamenextfecabid(context ).execute(  A1EmpresaId,  A2FEFechaAlta, out  GXt_int1) ;
-               A3FECabId = GXt_int1;
-            }
-            else
-            {
-               A3FECabId = 1;
-            }
-            pr_default.close(8);
+            GXt_int1 = A3FECabId;
+            new prcdamenextfecabid(context ).execute(  A1EmpresaId,  A2FEFechaAlta, out  GXt_int1) ;
+            A3FECabId = GXt_int1;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 12, 0)));
@@ -314,7 +304,7 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A3FECabId), 12, 0, ".", ""))) + "\"");
          context.GX_webresponse.AddString(")");
-         if ( ! (false==n1EmpresaId) )
+         if ( ! (0==A1EmpresaId) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0))) + "\"");
