@@ -246,9 +246,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void E110O2( )
 		{
-			// All company fields come from fe_getdatosempresa for the id held in AV43Emrpesaid.
-			// The names keep that spelling and must match the ajax attribute names below.
-			new fe_getdatosempresa(context ).execute( (short)(AV43Emrpesaid), out  AV18EmpresaRUC, out  AV19EmpresaRazonSocial, out  AV21EmpresaNomComercial, out  AV20EmpresaGiro, out  AV22EmpresaCorreo, out  AV17EmpresaDomicilio, out  AV23EmpresaCiudad, out  AV24EmpresaDepartamento, out  AV25EmpresaComienzoFacturacion, out  AV26EmpresaCertEmpThumbPrint, out  AV27EmpresaCertDGIThumbPrint, out  AV28EmpresaCertSubjectName, out  AV29EmpresaCorreoSMTP, out  AV30EmpresaCorreoPort, out  AV31EmpresaCorreoPop3Host, out  AV32EmpresaCorreoPop3Port, out  AV33EmpresaCorreoSecure, out  AV34EmpresaCorreoAutenticacion, out  AV35EmpresaCorreoUsuario, out  AV36EmpresaCorreoPassword, out  AV37EmpresaCdgDgiSucPrincipal, out  AV38EmpresaEnviarResumenParcial, out  AV39EmpresaInstalacionID, out  AV40EmpresaInstalacionSobreIdIni) ;
+			// All company fields come from fe_getdatosempresa for the page's company, AV7EmpresaId.
+			new fe_getdatosempresa(context ).execute( (short)(AV7EmpresaId), out  AV18EmpresaRUC, out  AV19EmpresaRazonSocial, out  AV21EmpresaNomComercial, out  AV20EmpresaGiro, out  AV22EmpresaCorreo, out  AV17EmpresaDomicilio, out  AV23EmpresaCiudad, out  AV24EmpresaDepartamento, out  AV25EmpresaComienzoFacturacion, out  AV26EmpresaCertEmpThumbPrint, out  AV27EmpresaCertDGIThumbPrint, out  AV28EmpresaCertSubjectName, out  AV29EmpresaCorreoSMTP, out  AV30EmpresaCorreoPort, out  AV31EmpresaCorreoPop3Host, out  AV32EmpresaCorreoPop3Port, out  AV33EmpresaCorreoSecure, out  AV34EmpresaCorreoAutenticacion, out  AV35EmpresaCorreoUsuario, out  AV36EmpresaCorreoPassword, out  AV37EmpresaCdgDgiSucPrincipal, out  AV38EmpresaEnviarResumenParcial, out  AV39EmpresaInstalacionID, out  AV40EmpresaInstalacionSobreIdIni) ;
 			// Each value is echoed to the client under its variable name so that client-side state
 			// matches the server.
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV43Emrpesaid", StringUtil.LTrim( StringUtil.Str( AV43Emrpesaid, 10, 2)));
