@@ -337,7 +337,7 @@ namespace GeneXus.Programs
 				Gx_mode = sMode22;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 ) && ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 ) )
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 			{
 				this.DisableAttributes0O22( ) ;
 			}

@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 			}
 			context.WriteHtmlText( "\""+FormProcess+">") ;
 			context.skipLines(1);
-			context.WriteHtmlTextNl( "<form id=\"MAINFORM\" onsubmit=\"try{return gx.csv.validForm()}catch(e){return true;}\" name=\"MAINFORM\" method=\"post\" class=\"Form\" novalidate action=\""+formatLink("facturaelectronicamanual.aspx")+"?"+UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode("" +AV7EmpresaId) +"\">") ;
+			context.WriteHtmlTextNl( "<form id=\"MAINFORM\" onsubmit=\"try{return gx.csv.validForm()}catch(e){return true;}\" name=\"MAINFORM\" method=\"post\" enctype=\"multipart/form-data\" class=\"Form\" novalidate action=\""+formatLink("facturaelectronicamanual.aspx")+"?"+UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode("" +AV7EmpresaId) +"\">") ;
 			GxWebStd.gx_hidden_field( context, "_EventName", "");
 			GxWebStd.gx_hidden_field( context, "_EventGridId", "");
 			GxWebStd.gx_hidden_field( context, "_EventRowId", "");

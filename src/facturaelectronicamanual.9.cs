@@ -14,7 +14,7 @@ namespace GeneXus.Programs
       {
          AV44Pgmname = "FacturaElectronicaManual";
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV44Pgmname", AV44Pgmname);
-         if ( ! ( ( A4FEIDDocTipoCFE == 0 ) ) )
+         if ( ( A4FEIDDocTipoCFE == 0 ) )
          {
             A4FEIDDocTipoCFE = 0;
             n4FEIDDocTipoCFE = false;
@@ -30,7 +30,7 @@ namespace GeneXus.Programs
             n5FEIDDocSerie = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A5FEIDDocSerie", A5FEIDDocSerie);
          }
-         if ( ! ( ( A6FEIDDocNro == 0 ) ) )
+         if ( ( A6FEIDDocNro == 0 ) )
          {
             A6FEIDDocNro = 0;
             n6FEIDDocNro = false;
@@ -38,7 +38,7 @@ namespace GeneXus.Programs
             n6FEIDDocNro = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)));
          }
-         if ( ! ( ( A8FEIDDocTipoTraslado == 0 ) ) )
+         if ( ( A8FEIDDocTipoTraslado == 0 ) )
          {
             A8FEIDDocTipoTraslado = 0;
             n8FEIDDocTipoTraslado = false;
@@ -46,7 +46,7 @@ namespace GeneXus.Programs
             n8FEIDDocTipoTraslado = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A8FEIDDocTipoTraslado", StringUtil.LTrim( StringUtil.Str( (decimal)(A8FEIDDocTipoTraslado), 2, 0)));
          }
-         if ( ! ( (DateTime.MinValue==A9FEIDDocPeriodoDesde) ) )
+         if ( (DateTime.MinValue==A9FEIDDocPeriodoDesde) )
          {
             A9FEIDDocPeriodoDesde = DateTime.MinValue;
             n9FEIDDocPeriodoDesde = false;
@@ -54,7 +54,7 @@ namespace GeneXus.Programs
             n9FEIDDocPeriodoDesde = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A9FEIDDocPeriodoDesde", context.localUtil.Format(A9FEIDDocPeriodoDesde, "99/99/99"));
          }
-         if ( ! ( (DateTime.MinValue==A10FEIDDocPeriodoHasta) ) )
+         if ( (DateTime.MinValue==A10FEIDDocPeriodoHasta) )
          {
             A10FEIDDocPeriodoHasta = DateTime.MinValue;
             n10FEIDDocPeriodoHasta = false;
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
             n10FEIDDocPeriodoHasta = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A10FEIDDocPeriodoHasta", context.localUtil.Format(A10FEIDDocPeriodoHasta, "99/99/99"));
          }
-         if ( ! ( ( A11FEIDDocMntBruto == 0 ) ) )
+         if ( ( A11FEIDDocMntBruto == 0 ) )
          {
             A11FEIDDocMntBruto = 0;
             n11FEIDDocMntBruto = false;
@@ -70,7 +70,7 @@ namespace GeneXus.Programs
             n11FEIDDocMntBruto = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A11FEIDDocMntBruto", StringUtil.Str( (decimal)(A11FEIDDocMntBruto), 1, 0));
          }
-         if ( ! ( ( A12FEIDDocFmaPago == 0 ) ) )
+         if ( ( A12FEIDDocFmaPago == 0 ) )
          {
             A12FEIDDocFmaPago = 0;
             n12FEIDDocFmaPago = false;
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
             n12FEIDDocFmaPago = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
          }
-         if ( ! ( (DateTime.MinValue==A13FEIDDocFchVenc) ) )
+         if ( (DateTime.MinValue==A13FEIDDocFchVenc) )
          {
             A13FEIDDocFchVenc = DateTime.MinValue;
             n13FEIDDocFchVenc = false;
@@ -94,7 +94,7 @@ namespace GeneXus.Programs
             n311FEIDDocClauVenta = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A311FEIDDocClauVenta", A311FEIDDocClauVenta);
          }
-         if ( ! ( ( A312FEIDDocModVenta == 0 ) ) )
+         if ( ( A312FEIDDocModVenta == 0 ) )
          {
             A312FEIDDocModVenta = 0;
             n312FEIDDocModVenta = false;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
             n312FEIDDocModVenta = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A312FEIDDocModVenta", StringUtil.LTrim( StringUtil.Str( (decimal)(A312FEIDDocModVenta), 2, 0)));
          }
-         if ( ! ( ( A313FEIDDocViaTransp == 0 ) ) )
+         if ( ( A313FEIDDocViaTransp == 0 ) )
          {
             A313FEIDDocViaTransp = 0;
             n313FEIDDocViaTransp = false;
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
             n313FEIDDocViaTransp = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A313FEIDDocViaTransp", StringUtil.LTrim( StringUtil.Str( (decimal)(A313FEIDDocViaTransp), 2, 0)));
          }
-         if ( ! ( ( A25FERECTipoDocRecep == 0 ) ) )
+         if ( ( A25FERECTipoDocRecep == 0 ) )
          {
             A25FERECTipoDocRecep = 0;
             n25FERECTipoDocRecep = false;
@@ -174,7 +174,7 @@ namespace GeneXus.Programs
             n296FERECPaisRecep = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A296FERECPaisRecep", A296FERECPaisRecep);
          }
-         if ( ! ( ( A32FERECCP == 0 ) ) )
+         if ( ( A32FERECCP == 0 ) )
          {
             A32FERECCP = 0;
             n32FERECCP = false;
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
             n34FETOTTpoMoneda = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A34FETOTTpoMoneda", A34FETOTTpoMoneda);
          }
-         if ( ! ( (Convert.ToDecimal(0)==A35FETOTTpoCambio) ) )
+         if ( (Convert.ToDecimal(0)==A35FETOTTpoCambio) )
          {
             A35FETOTTpoCambio = 0;
             n35FETOTTpoCambio = false;
@@ -222,7 +222,7 @@ namespace GeneXus.Programs
             n35FETOTTpoCambio = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A35FETOTTpoCambio", StringUtil.LTrim( StringUtil.Str( A35FETOTTpoCambio, 7, 3)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A36FETOTMntNoGrv) ) )
+         if ( (Convert.ToDecimal(0)==A36FETOTMntNoGrv) )
          {
             A36FETOTMntNoGrv = 0;
             n36FETOTMntNoGrv = false;
@@ -230,7 +230,7 @@ namespace GeneXus.Programs
             n36FETOTMntNoGrv = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A36FETOTMntNoGrv", StringUtil.LTrim( StringUtil.Str( A36FETOTMntNoGrv, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A37FETOTMntExpoyAsim) ) )
+         if ( (Convert.ToDecimal(0)==A37FETOTMntExpoyAsim) )
          {
             A37FETOTMntExpoyAsim = 0;
             n37FETOTMntExpoyAsim = false;
@@ -238,7 +238,7 @@ namespace GeneXus.Programs
             n37FETOTMntExpoyAsim = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A37FETOTMntExpoyAsim", StringUtil.LTrim( StringUtil.Str( A37FETOTMntExpoyAsim, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A38FETOTMntImpuestoPerc) ) )
+         if ( (Convert.ToDecimal(0)==A38FETOTMntImpuestoPerc) )
          {
             A38FETOTMntImpuestoPerc = 0;
             n38FETOTMntImpuestoPerc = false;
@@ -246,7 +246,7 @@ namespace GeneXus.Programs
             n38FETOTMntImpuestoPerc = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A38FETOTMntImpuestoPerc", StringUtil.LTrim( StringUtil.Str( A38FETOTMntImpuestoPerc, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A39FETOTMntIVaenSusp) ) )
+         if ( (Convert.ToDecimal(0)==A39FETOTMntIVaenSusp) )
          {
             A39FETOTMntIVaenSusp = 0;
             n39FETOTMntIVaenSusp = false;
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
             n39FETOTMntIVaenSusp = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A39FETOTMntIVaenSusp", StringUtil.LTrim( StringUtil.Str( A39FETOTMntIVaenSusp, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A40FETOTMntNetoIvaTasaMin) ) )
+         if ( (Convert.ToDecimal(0)==A40FETOTMntNetoIvaTasaMin) )
          {
             A40FETOTMntNetoIvaTasaMin = 0;
             n40FETOTMntNetoIvaTasaMin = false;
@@ -262,7 +262,7 @@ namespace GeneXus.Programs
             n40FETOTMntNetoIvaTasaMin = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A40FETOTMntNetoIvaTasaMin", StringUtil.LTrim( StringUtil.Str( A40FETOTMntNetoIvaTasaMin, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A41FETOTMntNetoIVATasaBasica) ) )
+         if ( (Convert.ToDecimal(0)==A41FETOTMntNetoIVATasaBasica) )
          {
             A41FETOTMntNetoIVATasaBasica = 0;
             n41FETOTMntNetoIVATasaBasica = false;
@@ -270,7 +270,7 @@ namespace GeneXus.Programs
             n41FETOTMntNetoIVATasaBasica = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A41FETOTMntNetoIVATasaBasica", StringUtil.LTrim( StringUtil.Str( A41FETOTMntNetoIVATasaBasica, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A42FETOTMntNetoIVAOtra) ) )
+         if ( (Convert.ToDecimal(0)==A42FETOTMntNetoIVAOtra) )
          {
             A42FETOTMntNetoIVAOtra = 0;
             n42FETOTMntNetoIVAOtra = false;
@@ -278,7 +278,7 @@ namespace GeneXus.Programs
             n42FETOTMntNetoIVAOtra = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A42FETOTMntNetoIVAOtra", StringUtil.LTrim( StringUtil.Str( A42FETOTMntNetoIVAOtra, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A43FETOTIVATasaMin) ) )
+         if ( (Convert.ToDecimal(0)==A43FETOTIVATasaMin) )
          {
             A43FETOTIVATasaMin = 0;
             n43FETOTIVATasaMin = false;
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
             n43FETOTIVATasaMin = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A43FETOTIVATasaMin", StringUtil.LTrim( StringUtil.Str( A43FETOTIVATasaMin, 6, 3)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A44FETOTIVATasaBasica) ) )
+         if ( (Convert.ToDecimal(0)==A44FETOTIVATasaBasica) )
          {
             A44FETOTIVATasaBasica = 0;
             n44FETOTIVATasaBasica = false;
@@ -294,7 +294,7 @@ namespace GeneXus.Programs
             n44FETOTIVATasaBasica = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A44FETOTIVATasaBasica", StringUtil.LTrim( StringUtil.Str( A44FETOTIVATasaBasica, 6, 3)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A45FETOTMntIVATasaMin) ) )
+         if ( (Convert.ToDecimal(0)==A45FETOTMntIVATasaMin) )
          {
             A45FETOTMntIVATasaMin = 0;
             n45FETOTMntIVATasaMin = false;
@@ -302,7 +302,7 @@ namespace GeneXus.Programs
             n45FETOTMntIVATasaMin = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A45FETOTMntIVATasaMin", StringUtil.LTrim( StringUtil.Str( A45FETOTMntIVATasaMin, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A46FETOTMntIVATasaBasica) ) )
+         if ( (Convert.ToDecimal(0)==A46FETOTMntIVATasaBasica) )
          {
             A46FETOTMntIVATasaBasica = 0;
             n46FETOTMntIVATasaBasica = false;
@@ -310,7 +310,7 @@ namespace GeneXus.Programs
             n46FETOTMntIVATasaBasica = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A46FETOTMntIVATasaBasica", StringUtil.LTrim( StringUtil.Str( A46FETOTMntIVATasaBasica, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A47FETOTMntIVAOtra) ) )
+         if ( (Convert.ToDecimal(0)==A47FETOTMntIVAOtra) )
          {
             A47FETOTMntIVAOtra = 0;
             n47FETOTMntIVAOtra = false;
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
             n47FETOTMntIVAOtra = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A47FETOTMntIVAOtra", StringUtil.LTrim( StringUtil.Str( A47FETOTMntIVAOtra, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A48FETOTMntTotal) ) )
+         if ( (Convert.ToDecimal(0)==A48FETOTMntTotal) )
          {
             A48FETOTMntTotal = 0;
             n48FETOTMntTotal = false;
@@ -326,7 +326,7 @@ namespace GeneXus.Programs
             n48FETOTMntTotal = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A48FETOTMntTotal", StringUtil.LTrim( StringUtil.Str( A48FETOTMntTotal, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A49FETOTMntTotRetenido) ) )
+         if ( (Convert.ToDecimal(0)==A49FETOTMntTotRetenido) )
          {
             A49FETOTMntTotRetenido = 0;
             n49FETOTMntTotRetenido = false;
@@ -334,7 +334,7 @@ namespace GeneXus.Programs
             n49FETOTMntTotRetenido = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A49FETOTMntTotRetenido", StringUtil.LTrim( StringUtil.Str( A49FETOTMntTotRetenido, 17, 2)));
          }
-         if ( ! ( ( A50FETOTCantLinDet == 0 ) ) )
+         if ( ( A50FETOTCantLinDet == 0 ) )
          {
             A50FETOTCantLinDet = 0;
             n50FETOTCantLinDet = false;
@@ -342,7 +342,7 @@ namespace GeneXus.Programs
             n50FETOTCantLinDet = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A50FETOTCantLinDet", StringUtil.LTrim( StringUtil.Str( (decimal)(A50FETOTCantLinDet), 3, 0)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A54FETOTMontoNF) ) )
+         if ( (Convert.ToDecimal(0)==A54FETOTMontoNF) )
          {
             A54FETOTMontoNF = 0;
             n54FETOTMontoNF = false;
@@ -350,7 +350,7 @@ namespace GeneXus.Programs
             n54FETOTMontoNF = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A54FETOTMontoNF", StringUtil.LTrim( StringUtil.Str( A54FETOTMontoNF, 17, 2)));
          }
-         if ( ! ( (Convert.ToDecimal(0)==A55FETOTMntPagar) ) )
+         if ( (Convert.ToDecimal(0)==A55FETOTMntPagar) )
          {
             A55FETOTMntPagar = 0;
             n55FETOTMntPagar = false;
@@ -393,7 +393,7 @@ namespace GeneXus.Programs
             n321FEFacturaIdUnico = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A321FEFacturaIdUnico", A321FEFacturaIdUnico);
          }
-         if ( ! ( ( A324FEFacturaSincronizada == 0 ) ) )
+         if ( ( A324FEFacturaSincronizada == 0 ) )
          {
             A324FEFacturaSincronizada = 0;
             n324FEFacturaSincronizada = false;
@@ -433,7 +433,7 @@ namespace GeneXus.Programs
             n316FEQRImageType = true;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A14FEEMIRUCEmisor == 0 ) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A14FEEMIRUCEmisor == 0 ) && ( Gx_BScreen == 0 ) )
          {
             A14FEEMIRUCEmisor = AV18EmpresaRUC;
             n14FEEMIRUCEmisor = false;
@@ -441,7 +441,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            if ( ! ( ( A14FEEMIRUCEmisor == 0 ) ) )
+            if ( ( A14FEEMIRUCEmisor == 0 ) )
             {
                A14FEEMIRUCEmisor = 0;
                n14FEEMIRUCEmisor = false;
@@ -450,7 +450,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)));
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A15FEEMIRznSoc)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A15FEEMIRznSoc)) && ( Gx_BScreen == 0 ) )
          {
             A15FEEMIRznSoc = AV19EmpresaRazonSocial;
             n15FEEMIRznSoc = false;
@@ -467,7 +467,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A15FEEMIRznSoc", A15FEEMIRznSoc);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A16FEEMINomComercial)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A16FEEMINomComercial)) && ( Gx_BScreen == 0 ) )
          {
             A16FEEMINomComercial = AV19EmpresaRazonSocial;
             n16FEEMINomComercial = false;
@@ -484,7 +484,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A16FEEMINomComercial", A16FEEMINomComercial);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A17FEEMIGiroEmis)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A17FEEMIGiroEmis)) && ( Gx_BScreen == 0 ) )
          {
             A17FEEMIGiroEmis = AV20EmpresaGiro;
             n17FEEMIGiroEmis = false;
@@ -501,7 +501,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A17FEEMIGiroEmis", A17FEEMIGiroEmis);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A19FEEMICorreoEmisor)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A19FEEMICorreoEmisor)) && ( Gx_BScreen == 0 ) )
          {
             A19FEEMICorreoEmisor = AV22EmpresaCorreo;
             n19FEEMICorreoEmisor = false;
@@ -518,7 +518,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A19FEEMICorreoEmisor", A19FEEMICorreoEmisor);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A20FEEMIEmiSucursal)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A20FEEMIEmiSucursal)) && ( Gx_BScreen == 0 ) )
          {
             A20FEEMIEmiSucursal = "Principal";
             n20FEEMIEmiSucursal = false;
@@ -535,7 +535,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A20FEEMIEmiSucursal", A20FEEMIEmiSucursal);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A21FEEMICdgDGISucur == 0 ) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A21FEEMICdgDGISucur == 0 ) && ( Gx_BScreen == 0 ) )
          {
             A21FEEMICdgDGISucur = AV37EmpresaCdgDgiSucPrincipal;
             n21FEEMICdgDGISucur = false;
@@ -543,7 +543,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            if ( ! ( ( A21FEEMICdgDGISucur == 0 ) ) )
+            if ( ( A21FEEMICdgDGISucur == 0 ) )
             {
                A21FEEMICdgDGISucur = 0;
                n21FEEMICdgDGISucur = false;
@@ -552,7 +552,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A21FEEMICdgDGISucur", StringUtil.LTrim( StringUtil.Str( (decimal)(A21FEEMICdgDGISucur), 4, 0)));
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A22FEEMIDomFiscal)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A22FEEMIDomFiscal)) && ( Gx_BScreen == 0 ) )
          {
             A22FEEMIDomFiscal = AV17EmpresaDomicilio;
             n22FEEMIDomFiscal = false;
@@ -569,7 +569,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A22FEEMIDomFiscal", A22FEEMIDomFiscal);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A23FEEMICiudad)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A23FEEMICiudad)) && ( Gx_BScreen == 0 ) )
          {
             A23FEEMICiudad = AV23EmpresaCiudad;
             n23FEEMICiudad = false;
@@ -586,7 +586,7 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A23FEEMICiudad", A23FEEMICiudad);
             }
          }
-         if ( ! ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A24FEEMIDepartamento)) ) || ( Gx_BScreen != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A24FEEMIDepartamento)) && ( Gx_BScreen == 0 ) )
          {
             A24FEEMIDepartamento = AV24EmpresaDepartamento;
             n24FEEMIDepartamento = false;

@@ -268,7 +268,6 @@ namespace GeneXus.Programs
 			cmbFERECTipoDocRecep = new GXCombobox();
 		}
 
-		private short GxWebError;
 		/// <summary>
 		/// One counter per grid, declared in the same order as the grids in createObjects. Each is
 		/// a short, so any value it holds is bounded by 32767.

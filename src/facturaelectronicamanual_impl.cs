@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
    {
       protected void wb_table6_320_0O1e( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             context.WriteHtmlText( "<hr class=\"HRDefault\"/>") ;
             /*  Grid Control  */
