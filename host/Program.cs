@@ -12,12 +12,14 @@ namespace Host
 {
 	public static class Program
 	{
+		static Bridge bridge;
+
 		// host <port> <site folder>
 		public static int Main( string[] args )
 		{
 			int port = args.Length > 0 ? int.Parse(args[0]) : 8080;
 			string site = Path.GetFullPath(args.Length > 1 ? args[1] : "site");
-			Bridge bridge = (Bridge)ApplicationHost.CreateApplicationHost(typeof(Bridge), "/", site);
+			bridge = (Bridge)ApplicationHost.CreateApplicationHost(typeof(Bridge), "/", site);
 			HttpListener listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 			listener.Start();
@@ -27,7 +29,7 @@ namespace Host
 				HttpListenerContext ctx = listener.GetContext();
 				try
 				{
-					Serve(bridge, ctx);
+					Serve(site, ctx);
 				}
 				catch ( Exception e )
 				{
@@ -37,7 +39,7 @@ namespace Host
 			}
 		}
 
-		static void Serve( Bridge bridge, HttpListenerContext ctx )
+		static void Serve( string site, HttpListenerContext ctx )
 		{
 			HttpListenerRequest req = ctx.Request;
 			byte[] body = new byte[0];
@@ -56,7 +58,17 @@ namespace Host
 				headers.Add(req.Headers[name]);
 			}
 			string query = req.Url.Query.StartsWith("?") ? req.Url.Query.Substring(1) : req.Url.Query;
-			Answer answer = bridge.Process(req.HttpMethod, req.Url.AbsolutePath, query, body, headers.ToArray());
+			Answer answer;
+			try
+			{
+				answer = bridge.Process(req.HttpMethod, req.Url.AbsolutePath, query, body, headers.ToArray());
+			}
+			catch ( AppDomainUnloadedException )
+			{
+				// ASP.NET unloads the site's domain when its bin/ or web.config change: start it again.
+				bridge = (Bridge)ApplicationHost.CreateApplicationHost(typeof(Bridge), "/", site);
+				answer = bridge.Process(req.HttpMethod, req.Url.AbsolutePath, query, body, headers.ToArray());
+			}
 			HttpListenerResponse rsp = ctx.Response;
 			rsp.StatusCode = answer.Status;
 			for ( int i = 0; i + 1 < answer.Headers.Length; i += 2 )

@@ -34,6 +34,7 @@ namespace GeneXus.Programs
 			{
 				DataArea.RenderHtmlHeaders( ) ;
 				DataArea.RenderHtmlOpenForm( ) ;
+				RenderDefaultButton( ) ;
 				context.WriteHtmlText( "<div id=\"MASTERPAGE\" class=\"MasterPage\">") ;
 			}
 			DataArea.RenderHtmlContent( ) ;

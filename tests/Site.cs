@@ -15,7 +15,7 @@ namespace Tests
 	// Starts the host on a free port against the test database, built site (test.sh builds it first).
 	public class Site : IDisposable
 	{
-		public const string Connection = "Host=127.0.0.1;Port=5432;Database=facturaelectronica_test;Username=fe;Password=fe";
+		public static readonly string Connection = "Host=127.0.0.1;Port=5432;Database=" + (Environment.GetEnvironmentVariable("FE_TEST_DB") ?? "facturaelectronica_test") + ";Username=fe;Password=fe";
 		public readonly string Root;
 		public readonly int Port;
 		readonly Process host;
