@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds everything and runs the tests (they start the host on a free port against a test database).
-set -e
+set -eo pipefail
 cd "$(dirname "$0")"
 bash db.sh facturaelectronica_test
 bash build.sh
-dotnet test tests/tests.csproj -nologo
+dotnet test tests/tests.csproj -nologo | tee /dev/stderr | sed -nE 's/.*Failed: *([0-9]+), Passed: *([0-9]+), Skipped: *([0-9]+).*/\2 passed, \1 failed, \3 skipped/p'

@@ -141,6 +141,9 @@ namespace Host
 
 		public override string GetHttpVerbName( ) { return verb; }
 		public override string GetUriPath( ) { return path; }
+		// The whole path names the file (the base class would take a folder's file name for path info).
+		public override string GetFilePath( ) { return path; }
+		public override string GetPathInfo( ) { return ""; }
 		public override string GetQueryString( ) { return query; }
 		public override string GetRawUrl( ) { return string.IsNullOrEmpty(query) ? path : path + "?" + query; }
 		public override string GetLocalAddress( ) { return "127.0.0.1"; }

@@ -211,12 +211,24 @@ namespace GeneXus.Utils
          http.Response.AppendHeader( "Cache-Control", "no-store" );
       }
 
-      /// <summary>When the page set a location (context.wjLoc), redirects there and answers true.</summary>
+      /// <summary>
+      /// When the page set a location (context.wjLoc), redirects there and answers true. The page's return
+      /// (context.nUserReturn 1) goes back to the page that opened it: the referrer of its last GET from
+      /// another page, kept in the session. Opened from nowhere, the page stays.
+      /// </summary>
       public static bool gx_redirect( IGxContext context )
       {
-         if ( string.IsNullOrEmpty( context.wjLoc ) )
+         HttpContext http = context.HttpContext;
+         System.Web.SessionState.HttpSessionState session = http != null ? http.Session : null;
+         string key = "GxCaller " + ( http != null ? http.Request.Path : "" );
+         if ( session != null && context.GetRequestMethod( ) == "GET" && ( http.Request.UrlReferrer == null || http.Request.UrlReferrer.AbsolutePath != http.Request.Path ) )
+            session[key] = http.Request.UrlReferrer == null ? null : http.Request.UrlReferrer.ToString( );
+         string url = context.wjLoc;
+         if ( string.IsNullOrEmpty( url ) && context.nUserReturn == 1 && session != null )
+            url = session[key] as string;
+         if ( string.IsNullOrEmpty( url ) )
             return false;
-         context.Redirect( context.wjLoc );
+         context.Redirect( url );
          return true;
       }
    }
