@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 		public void ScanStart0O1( )
 		{
 			/* Using cursor T000O36 */
-			pr_default.execute(34, new Object[] {A1EmpresaId});
+			pr_default.execute(34, new System.Object[] {A1EmpresaId});
 			RcdFound1 = 0;
 			if ( (pr_default.getStatus(34) != 101) )
 			{
