@@ -109,15 +109,15 @@ namespace Tests
 		[Fact]
 		public void NextInvoiceNumberCountsPerCompanyAndDay( )
 		{
-			site.Scalar("INSERT INTO \"Empresa\" (\"EmpresaId\", \"EmpresaRazonSocial\") VALUES (@p0, @p1) ON CONFLICT DO NOTHING", 7L, "Sin Facturas");
-			Assert.Equal(1, NextNumber(7, Today("yyyyMMdd")));
+			site.Scalar("INSERT INTO \"Empresa\" (\"EmpresaId\", \"EmpresaRazonSocial\") VALUES (@p0, @p1) ON CONFLICT DO NOTHING", 70L, "Sin Facturas");
+			Assert.Equal(1, NextNumber(70, Today("yyyyMMdd")));
 			long before = NextNumber(1, Today("yyyyMMdd"));
 			long stored = OpenTests.StoreInvoice(site, "N", "092222222", "Arandela");
 			Assert.Equal(before, stored);
 			Assert.Equal(stored + 1, NextNumber(1, Today("yyyyMMdd")));
 			Assert.Equal(stored + 1, NextNumber(1, Today("dd/MM/yy")));
 			Assert.Equal(1, NextNumber(1, DateTime.Today.AddDays(-1).ToString("yyyyMMdd")));
-			Assert.Equal(1, NextNumber(7, Today("yyyyMMdd")));
+			Assert.Equal(1, NextNumber(70, Today("yyyyMMdd")));
 		}
 	}
 }

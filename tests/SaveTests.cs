@@ -214,6 +214,24 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void UpdateRefusesARowLockedByAnotherUser( )
+		{
+			Page p = Loaded(40);
+			using ( Npgsql.NpgsqlConnection other = new Npgsql.NpgsqlConnection(Site.Connection) )
+			{
+				other.Open();
+				using ( Npgsql.NpgsqlTransaction tx = other.BeginTransaction() )
+				{
+					new Npgsql.NpgsqlCommand("SELECT 1 FROM \"FEFactura\" WHERE \"EmpresaId\" = 40 FOR UPDATE", other, tx).ExecuteNonQuery();
+					Set(p, "FERECRZNSOCRECEP", "Otro");
+					Page a = Post(p, "EENTER.");
+					Assert.True(Messages(a).Contains("bloqueado por otro usuario"), Messages(a));
+				}
+			}
+			Assert.Equal(DBNull.Value, site.Scalar("SELECT \"FERECRznSocRecep\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 40"));
+		}
+
 		// An invoice of its own company with a row in each grid but the detail lines (which refuse a delete).
 		void Deletable( int company )
 		{
