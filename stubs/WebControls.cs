@@ -267,11 +267,6 @@ namespace GeneXus.WebControls
       /// <summary>Prefix of the hidden field that keeps a row's shown cell values, to tell a changed row (see GxRequest.Get).</summary>
       public const string OriginalsPrefix = "gxorig_";
 
-      private static string Attr( string s )
-      {
-         return HttpUtility.HtmlAttributeEncode( s ?? "" );
-      }
-
       private static string BaseName( string cellName )
       {
          int u = cellName.LastIndexOf( '_' );
@@ -283,7 +278,7 @@ namespace GeneXus.WebControls
          string name = grid.Name.Length > 0 ? grid.Name : grid.GetProperty( "GridName" );
          string cls = grid.GetProperty( "Class" );
          StringBuilder sb = new StringBuilder( );
-         sb.Append( "<table id=\"" ).Append( Attr( name ) ).Append( "Table\" class=\"" ).Append( Attr( cls.Length > 0 ? cls : "Grid" ) ).Append( "\">\n" );
+         sb.Append( "<table id=\"" ).Append( GxWebStd.Attr( name ) ).Append( "Table\" class=\"" ).Append( GxWebStd.Attr( cls.Length > 0 ? cls : "Grid" ) ).Append( "\">\n" );
          if ( grid.Rows.Count > 0 )
          {
             sb.Append( "<thead><tr>" );
@@ -316,28 +311,25 @@ namespace GeneXus.WebControls
                anyEnabled = true;
             if ( c.Visible == 0 )
             {
-               sb.Append( "<input type=\"hidden\" name=\"" ).Append( Attr( c.Name ) ).Append( "\" value=\"" ).Append( Attr( shown ) ).Append( "\"/>" );
+               sb.Append( GxWebStd.HiddenHtml( c.Name, shown ) );
                continue;
             }
             sb.Append( "<td>" ).Append( GxWebStd.EditHtml( c.Name, shown, c.Class, c.Enabled != 0, c.Length, c.Length, c.Align ) ).Append( "</td>" );
          }
          sb.Append( "<td>" );
+         string deleted = null;
          foreach ( KeyValuePair<string, string> h in row.Hiddens )
          {
             sb.Append( GxWebStd.HiddenHtml( h.Key, h.Value ) );
             if ( h.Key.StartsWith( "nIsMod_" ) )
                sb.Append( GxWebStd.HiddenHtml( OriginalsPrefix + h.Key, originals.ToString( ) ) );
-         }
-         string deleted = null;
-         foreach ( KeyValuePair<string, string> h in row.Hiddens )
-         {
             if ( h.Key.StartsWith( "nRcdDeleted_" ) )
                deleted = h.Key;
          }
          string exists = row.HiddenValue( "nRcdExists_" );
          if ( deleted != null && anyEnabled && exists != null && exists.Trim( ) != "" && exists.Trim( ) != "0" )
          {
-            sb.Append( "<label><input type=\"checkbox\" name=\"" ).Append( Attr( deleted ) ).Append( "\" value=\"1\"/>Eliminar</label>" );
+            sb.Append( "<label><input type=\"checkbox\" name=\"" ).Append( GxWebStd.Attr( deleted ) ).Append( "\" value=\"1\"/>Eliminar</label>" );
          }
          sb.Append( "</td></tr>\n" );
          return sb.ToString( );

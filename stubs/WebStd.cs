@@ -20,7 +20,7 @@ namespace GeneXus.Utils
    /// </summary>
    public static class GxWebStd
    {
-      private static string Attr( string s )
+      internal static string Attr( string s )
       {
          return HttpUtility.HtmlAttributeEncode( s ?? "" );
       }
