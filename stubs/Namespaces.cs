@@ -39,13 +39,10 @@ namespace GeneXus.Security { }
 namespace GeneXus.Services { }
 namespace GeneXus.Storage.Files { }
 namespace GeneXus.Storage.RetentionHooks { }
-namespace GeneXus.Storage { }
 namespace GeneXus.Triggers { }
 namespace GeneXus.Web.Security { }
-namespace GeneXus.Web { }
 namespace GeneXus.Webpanels { }
 namespace GeneXus.Webservice { }
 namespace GeneXus.Workers { }
 namespace GeneXus.XML { }
 namespace GeneXus.XMLSerializer { }
-namespace GeneXus { }

@@ -51,46 +51,20 @@ namespace GeneXus.Utils
 
       /// <summary>
       /// Reads "dd/mm/yy" or "dd/mm/yyyy" ('/', '-' or '.' between the parts, one or two digits for
-      /// day and month), optionally followed by a blank and "hh:mm" or "hh:mm:ss".
-      /// Empty text gives DateTime.MinValue and true; a text that is no real date gives false.
+      /// day and month). Empty text gives DateTime.MinValue and true; a text that is no real date gives false.
       /// </summary>
       internal static bool TryParseDMY( string s , out DateTime date )
       {
          date = DateTime.MinValue;
          if ( IsEmpty(s) )
             return true;
-         s = s.Trim();
-         string timePart = "";
-         int sp = s.IndexOf(' ');
-         if ( sp > 0 )
-         {
-            timePart = s.Substring(sp + 1).Trim();
-            s = s.Substring(0, sp);
-         }
-         string[] parts = s.Split(Separators);
+         string[] parts = s.Trim().Split(Separators);
          if ( parts.Length != 3 )
             return false;
          int d, m, y;
          if ( ! Digits(parts[0], 1, 2, out d) || ! Digits(parts[1], 1, 2, out m) || ! Digits(parts[2], 2, 4, out y) || parts[2].Length == 3 )
             return false;
-         if ( ! Make(FullYear(y, parts[2].Length), m, d, out date) )
-            return false;
-         return AddTime(timePart, ref date);
-      }
-
-      /// <summary>Adds "hh:mm" or "hh:mm:ss" to the date; an empty text adds nothing.</summary>
-      internal static bool AddTime( string t , ref DateTime date )
-      {
-         if ( t.Length == 0 )
-            return true;
-         string[] parts = t.Split(':');
-         int h = 0, mi = 0, se = 0;
-         if ( parts.Length < 2 || parts.Length > 3 || ! Digits(parts[0], 1, 2, out h) || ! Digits(parts[1], 1, 2, out mi) || parts.Length == 3 && ! Digits(parts[2], 1, 2, out se) )
-            return false;
-         if ( h > 23 || mi > 59 || se > 59 )
-            return false;
-         date = date.AddHours(h).AddMinutes(mi).AddSeconds(se);
-         return true;
+         return Make(FullYear(y, parts[2].Length), m, d, out date);
       }
 
       /// <summary>True when the text is only digits, between min and max of them.</summary>

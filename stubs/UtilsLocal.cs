@@ -1,6 +1,5 @@
 // Runtime replacement: the locale helper behind context.localUtil (formats and reads the page's dates and numbers).
 using System;
-using System.Globalization;
 
 namespace GeneXus.Utils
 {
@@ -9,45 +8,22 @@ namespace GeneXus.Utils
    /// Dates are day-month-year (picture "99/99/99" = dd/mm/yy). A date format code, as the page
    /// passes it to CToD/DToC/VCDate, is: 2 = dd/mm/yy (the form's fields), 0 and 1 = dd/mm/yyyy
    /// (hidden values and Ajax answers, four-digit years so any stored year survives the round trip).
-   /// Every reader takes either year length. Numbers on a picture use "," as decimal separator and
-   /// "." as thousands separator, the same separators the page reads its fields back with
-   /// (CToN( text, ",", ".")).
+   /// Every reader takes either year length. Numbers on a picture use "," as decimal separator, the
+   /// one the page reads its fields back with (CToN( text, ",", ".")).
    /// </summary>
    public class LocalUtil
    {
       private const string DecimalPoint = ",";
-      private const string ThousandSeparator = ".";
 
       /// <summary>
-      /// A date on a date picture: "99/99/99" gives dd/mm/yy, "99/99/9999" dd/mm/yyyy; a time part
-      /// " 99:99" or " 99:99:99" adds hh:mm or hh:mm:ss. The empty date (DateTime.MinValue) gives "".
+      /// A date on a date picture: "99/99/99" gives dd/mm/yy, "99/99/9999" dd/mm/yyyy. The empty date
+      /// (DateTime.MinValue) gives "".
       /// </summary>
       public string Format( DateTime value , string picture )
       {
-         if ( value == DateTime.MinValue )
-            return "";
-         picture = picture ?? "";
-         string datePic = picture;
-         string timePic = "";
-         int sp = picture.IndexOf(' ');
-         if ( sp >= 0 )
-         {
-            datePic = picture.Substring(0, sp);
-            timePic = picture.Substring(sp + 1);
-         }
-         string text = "";
-         if ( datePic.Length > 0 )
-         {
-            int last = datePic.LastIndexOfAny(DateText.Separators);
-            string sep = last >= 0 ? datePic[last].ToString() : "/";
-            text = DateText.DMY(value, sep, datePic.Length - last - 1 >= 4);
-         }
-         if ( timePic.Length > 0 )
-         {
-            string t = value.ToString(timePic.Length > 5 ? "HH:mm:ss" : "HH:mm", CultureInfo.InvariantCulture);
-            text = text.Length > 0 ? text + " " + t : t;
-         }
-         return text;
+         int last = picture.LastIndexOfAny(DateText.Separators);
+         string sep = last >= 0 ? picture[last].ToString() : "/";
+         return DateText.DMY(value, sep, picture.Length - last - 1 >= 4);
       }
 
       /// <summary>
@@ -57,7 +33,7 @@ namespace GeneXus.Utils
       /// </summary>
       public string Format( decimal value , string picture )
       {
-         return NumberText.Picture(value, picture ?? "", DecimalPoint, ThousandSeparator);
+         return NumberText.Picture(value, picture ?? "", DecimalPoint);
       }
 
       /// <summary>

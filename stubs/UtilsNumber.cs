@@ -138,14 +138,13 @@ namespace GeneXus.Utils
       }
 
       /// <summary>
-      /// The value laid out on a numeric picture such as "ZZZZZZZZZZZZZ9.99", "ZZZ9", "-ZZZ9" or "ZZZ,ZZ9.99":
+      /// The value laid out on a numeric picture such as "ZZZZZZZZZZZZZ9.99" or "ZZZ9":
       /// '9' always shows a digit, 'Z' shows a blank where a leading zero would be, '.' marks the decimal
-      /// point (written as <paramref name="decSep"/>), ',' a thousands separator (written as
-      /// <paramref name="thouSep"/>, blank when no digit stands to its left), '-' a sign place.
+      /// point (written as <paramref name="decSep"/>).
       /// The result has the picture's length; a minus sign goes right before the first digit;
       /// integer digits that don't fit are not cut.
       /// </summary>
-      internal static string Picture( decimal value , string picture , string decSep , string thouSep )
+      internal static string Picture( decimal value , string picture , string decSep )
       {
          int p = picture.IndexOf('.');
          string intPic = p < 0 ? picture : picture.Substring(0, p);
@@ -172,13 +171,6 @@ namespace GeneXus.Utils
                else
                   sb.Insert(0, c == '9' ? '0' : ' ');
             }
-            else if ( c == ',' )
-            {
-               bool digitLeft = d >= 0 || intPic.IndexOf('9') >= 0 && intPic.IndexOf('9') < i;
-               sb.Insert(0, digitLeft ? (thouSep ?? "") : " ");
-            }
-            else if ( c == '-' || c == '+' )
-               sb.Insert(0, ' ');
             else
                sb.Insert(0, c);
          }

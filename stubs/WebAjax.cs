@@ -107,14 +107,7 @@ namespace GeneXus.Utils
 
       public int DisplayMode { get; set; }
 
-      public int Count { get { return items.Count; } }
-
       public IList<GxMessage> Items { get { return items; } }
-
-      public void addItem( string text )
-      {
-         addItem( text, "", 0, "" );
-      }
 
       public void addItem( string text , int type , string att )
       {

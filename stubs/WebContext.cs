@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using System.Web;
 using GeneXus.Data;
 using GeneXus.Http;
@@ -42,7 +41,6 @@ namespace GeneXus.Application
       string BuildHTMLColor( int color );
       string convertURL( string url );
       bool isAjaxRequest( );
-      bool isSpaRequest( );
       bool isSmartDevice( );
       bool isJsOutputEnabled( );
       bool IsLocalStorageSupported( );
@@ -67,7 +65,7 @@ namespace GeneXus.Application
    /// <summary>
    /// The context of one request. Contexts made for the same HttpContext (the page's own and the one
    /// it hands to its master page) share one GxRequest: output, post values, Ajax answer, messages.
-   /// Without an HttpContext (a call outside a request) the output goes to a string buffer.
+   /// Without an HttpContext (a call outside a request) the output is dropped.
    /// </summary>
    public class GxContext : IGxContext
    {
@@ -223,11 +221,6 @@ namespace GeneXus.Application
          return Request.AjaxRequest;
       }
 
-      public bool isSpaRequest( )
-      {
-         return false;
-      }
-
       public bool isSmartDevice( )
       {
          return false;
@@ -339,7 +332,6 @@ namespace GeneXus.Application
    {
       private const string ItemKey = "GxRequest";
       private readonly HttpContext http;
-      private readonly StringBuilder buffer = new StringBuilder( );
       private Dictionary<string, string> post;
       private Dictionary<string, HttpPostedFile> files;
       private Dictionary<string, string> savedFiles = new Dictionary<string, string>( StringComparer.OrdinalIgnoreCase );
@@ -375,11 +367,6 @@ namespace GeneXus.Application
          return r;
       }
 
-      public HttpContext Http { get { return http; } }
-
-      /// <summary>What was written without a request (a call outside the web).</summary>
-      public string Buffered { get { return buffer.ToString( ); } }
-
       public void Write( string s )
       {
          if ( string.IsNullOrEmpty( s ) )
@@ -390,8 +377,6 @@ namespace GeneXus.Application
             return;
          if ( http != null )
             http.Response.Write( s );
-         else
-            buffer.Append( s );
       }
 
       public void Redirect( string url )
@@ -405,8 +390,6 @@ namespace GeneXus.Application
             http.Response.StatusCode = 302;
             http.Response.RedirectLocation = RedirectUrl;
          }
-         else
-            buffer.Length = 0;
       }
 
       /// <summary>The positional parameters: the query string split at commas, each piece URL-decoded.</summary>

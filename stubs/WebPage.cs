@@ -60,7 +60,7 @@ namespace GeneXus.Http
 
       public virtual bool IsSpa { get { return false; } }
 
-      // ---- what the master page calls (see GXMasterPage) ----
+      // ---- what the master page calls (see appmasterpage) ----
       public virtual short ExecuteStartEvent( )
       {
          return 0;
@@ -120,12 +120,6 @@ namespace GeneXus.Http
       protected void AssignAttri( string cmpContext , bool isMasterPage , string name , object value )
       {
          context.httpAjaxContext.ajax_rsp_assign_attri( cmpContext, isMasterPage, name, value );
-      }
-
-      /// <summary>Same as context.httpAjaxContext.ajax_rsp_assign_prop.</summary>
-      protected void AssignProp( string cmpContext , bool isMasterPage , string control , string property , object value , bool sendAjax )
-      {
-         context.httpAjaxContext.ajax_rsp_assign_prop( cmpContext, isMasterPage, control, property, value );
       }
 
       /// <summary>The next positional parameter ("" when there is none): `?INS,1` gives "INS", then "1".</summary>
@@ -223,16 +217,6 @@ namespace GeneXus.Http
          context.Request.OutputEnabled = false;
       }
 
-      protected void enableJsOutput( )
-      {
-         context.Request.JsOutputEnabled = true;
-      }
-
-      protected void disableJsOutput( )
-      {
-         context.Request.JsOutputEnabled = false;
-      }
-
       protected void flushBuffer( )
       {
       }
@@ -273,38 +257,14 @@ namespace GeneXus.Http
    }
 
    /// <summary>
-   /// Base class of a master page (src/appmasterpage.cs). The page makes it by name with one argument,
-   /// a new context for the same request (so it needs a constructor taking IGxContext), calls
-   /// setDataArea(page, false), then webExecute(). Output of both contexts goes to the same answer.
-   ///
-   /// webExecute runs the page's whole life, in this order (a master page may override it; if it does it
-   /// must call the same members of DataArea in the same order):
-   ///   1. DataArea.ExecuteStartEvent()  - Start event and reading of the post.
-   ///   2. stop when DataArea.GxWebError != 0 (e.g. the 403 of a tampered key);
-   ///      when context.wjLoc is set (the Start event refused access): redirect there and stop.
-   ///   3. on POST: DataArea.DispatchEvents() - the event posted in _EventName; stop on GxWebError.
-   ///   4. DataArea.RenderHtmlHeaders()   - doctype, html, head, metas;
-   ///      DataArea.RenderHtmlOpenForm()  - title, styles (it calls master_styles() on this object), end of
-   ///                                       head, body, form start;
-   ///      RenderDefaultButton()          - makes the Enter key post the page's Enter event;
-   ///      RenderMasterContent()          - the master page's own layout; it must call
-   ///                                       DataArea.RenderHtmlContent() (the page's form body) once;
-   ///      DataArea.RenderHtmlCloseForm() - hidden fields, form end;
-   ///      then "</body></html>".
-   ///   In an Ajax event request the output stays disabled (the page answers JSON after this returns).
-   /// Overridable: master_styles() (writes into the head), RenderMasterContent().
-   /// Other members for a master page: context (its own context; same output as the page's),
-   /// DataArea (the page), ShowMasterPage, GxWebStd.gx_redirect(context) (redirects when context.wjLoc is set).
+   /// Base class of a master page (src/appmasterpage.cs). The page makes it by name with a new context
+   /// for the same request, calls setDataArea(page, false), then webExecute(), which runs the page.
    /// </summary>
    public abstract class GXMasterPage
    {
       protected IGxContext context;
       protected GXDataArea DataArea;
       protected bool ShowMasterPage;
-
-      protected GXMasterPage( )
-      {
-      }
 
       protected GXMasterPage( IGxContext context )
       {
@@ -333,41 +293,7 @@ namespace GeneXus.Http
             context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"EENTER.\" tabindex=\"-1\" aria-hidden=\"true\" style=\"position:absolute;left:-10000px;width:1px;height:1px;overflow:hidden\"></button>" );
       }
 
-      /// <summary>The master page's layout around the page: must call DataArea.RenderHtmlContent() once.</summary>
-      protected virtual void RenderMasterContent( )
-      {
-         DataArea.RenderHtmlContent( );
-      }
-
-      public virtual void webExecute( )
-      {
-         if ( context == null )
-            context = DataArea.context;
-         GxRequest request = context.Request;
-         if ( request.AjaxRequest )
-            request.OutputEnabled = false;
-         DataArea.ExecuteStartEvent( );
-         if ( DataArea.GxWebError != 0 )
-            return;
-         if ( !string.IsNullOrEmpty( DataArea.context.wjLoc ) )
-         {
-            if ( !request.AjaxRequest )
-               DataArea.context.Redirect( DataArea.context.wjLoc );
-            return;
-         }
-         if ( context.GetRequestMethod( ) == "POST" )
-         {
-            DataArea.DispatchEvents( );
-            if ( DataArea.GxWebError != 0 )
-               return;
-         }
-         DataArea.RenderHtmlHeaders( );
-         DataArea.RenderHtmlOpenForm( );
-         RenderDefaultButton( );
-         RenderMasterContent( );
-         DataArea.RenderHtmlCloseForm( );
-         context.WriteHtmlText( "</body>\n</html>\n" );
-      }
+      public abstract void webExecute( );
    }
 
    /// <summary>The page's form: caption, metas, background, script list.</summary>
@@ -410,11 +336,6 @@ namespace GeneXus.Http
       private readonly List<string> items = new List<string>( );
 
       public int Count { get { return items.Count; } }
-
-      public void Add( string s )
-      {
-         items.Add( s );
-      }
 
       public string Item( int i )
       {
