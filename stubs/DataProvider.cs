@@ -224,11 +224,19 @@ namespace GeneXus.Data.NTier
       /// <summary>Writes the bytes to PublicTempStorage/ under the site and answers the path relative to the site.</summary>
       private static string SaveTempFile( byte[] bytes )
       {
+         string relative;
+         File.WriteAllBytes(NewTempFile(".bin", out relative), bytes);
+         return relative;
+      }
+
+      /// <summary>A new file name with extension ext in PublicTempStorage/ under the site: its full path, and the path relative to the site.</summary>
+      internal static string NewTempFile( string ext , out string relative )
+      {
          string folder = Path.Combine(SiteRoot, "PublicTempStorage");
          Directory.CreateDirectory(folder);
-         string name = Guid.NewGuid().ToString("N") + ".bin";
-         File.WriteAllBytes(Path.Combine(folder, name), bytes);
-         return "PublicTempStorage/" + name;
+         string name = Guid.NewGuid().ToString("N") + ext;
+         relative = "PublicTempStorage/" + name;
+         return Path.Combine(folder, name);
       }
    }
 }

@@ -29,6 +29,24 @@ namespace GeneXus.Utils
       }
    }
 
+   /// <summary>Lists of named values that keep the order names were first set in.</summary>
+   internal static class GxPairList
+   {
+      /// <summary>Replaces the value of name where the list has it, else appends it.</summary>
+      internal static void Set<T>( IList<KeyValuePair<string, T>> list , string name , T value )
+      {
+         for ( int i = 0 ; i < list.Count ; i++ )
+         {
+            if ( list[i].Key == name )
+            {
+               list[i] = new KeyValuePair<string, T>( name, value );
+               return;
+            }
+         }
+         list.Add( new KeyValuePair<string, T>( name, value ) );
+      }
+   }
+
    /// <summary>Minimal JSON writing.</summary>
    public static class GxJson
    {
@@ -229,15 +247,7 @@ namespace GeneXus.Application
       /// <summary>A hidden field written in an Ajax request (it goes into the JSON answer).</summary>
       public void AddHidden( string name , string value )
       {
-         for ( int i = 0 ; i < hiddens.Count ; i++ )
-         {
-            if ( hiddens[i].Key == name )
-            {
-               hiddens[i] = new KeyValuePair<string, object>( name, value ?? "" );
-               return;
-            }
-         }
-         hiddens.Add( new KeyValuePair<string, object>( name, value ?? "" ) );
+         GxPairList.Set( hiddens, name, (object)( value ?? "" ) );
       }
 
       public string ToJson( msglist messages , string redirect )

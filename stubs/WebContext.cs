@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Web;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -523,12 +524,7 @@ namespace GeneXus.Application
          string saved;
          if ( savedFiles.TryGetValue( name, out saved ) )
             return saved;
-         string ext = Path.GetExtension( file.FileName ) ?? "";
-         string folder = Path.Combine( HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory, "PublicTempStorage" );
-         Directory.CreateDirectory( folder );
-         string fileName = Guid.NewGuid( ).ToString( "N" ) + ext;
-         file.SaveAs( Path.Combine( folder, fileName ) );
-         saved = "PublicTempStorage/" + fileName;
+         file.SaveAs( DataStoreProvider.NewTempFile( Path.GetExtension( file.FileName ) ?? "", out saved ) );
          savedFiles[name] = saved;
          return saved;
       }

@@ -34,15 +34,7 @@ namespace GeneXus.WebControls
 
       public void AddObjectProperty( string name , object value )
       {
-         for ( int i = 0 ; i < properties.Count ; i++ )
-         {
-            if ( properties[i].Key == name )
-            {
-               properties[i] = new KeyValuePair<string, object>( name, value );
-               return;
-            }
-         }
-         properties.Add( new KeyValuePair<string, object>( name, value ) );
+         GxPairList.Set( properties, name, value );
       }
 
       public string GetProperty( string name )

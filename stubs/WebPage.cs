@@ -318,15 +318,7 @@ namespace GeneXus.Http
 
       public void addItem( string name , string content , int type )
       {
-         for ( int i = 0 ; i < items.Count ; i++ )
-         {
-            if ( items[i].Key == name )
-            {
-               items[i] = new KeyValuePair<string, string>( name, content );
-               return;
-            }
-         }
-         items.Add( new KeyValuePair<string, string>( name, content ) );
+         GxPairList.Set( items, name, content );
       }
    }
 
