@@ -206,12 +206,12 @@ namespace GeneXus.Programs
 			A315FEQRImageName = T000O21_A315FEQRImageName[0];
 			n315FEQRImageName = T000O21_n315FEQRImageName[0];
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
-			edtFEQRImage_Filetype = A315FEQRImageName;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
+			edtFEQRImage_Filename = A315FEQRImageName;
 			A316FEQRImageType = T000O21_A316FEQRImageType[0];
 			n316FEQRImageType = T000O21_n316FEQRImageType[0];
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
-			edtFEQRImage_Filename = A316FEQRImageType;
+			edtFEQRImage_Filetype = A316FEQRImageType;
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
 			A157SobreId = T000O21_A157SobreId[0];
 			n157SobreId = T000O21_n157SobreId[0];
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A157SobreId", StringUtil.LTrim( StringUtil.Str( (decimal)(A157SobreId), 10, 0)));
