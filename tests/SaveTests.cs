@@ -186,9 +186,10 @@ namespace Tests
 			Page p = Loaded(6);
 			Set(p, "FERECRZNSOCRECEP", "Nuevo Cliente", "DETNOMITEM_0001", "Cambiada", "nRcdDeleted_4_0002", "1",
 				"DETNROLINDET_0003", "3", "DETNOMITEM_0003", "Agregada", "DETCANTIDAD_0003", "2,50");
-			Page a = Post(p, "EENTER.");
+			Page a = Post(p, "EENTER.", "nuevo.gif", new byte[] { 71, 73, 70 });
 			Assert.True(Messages(a).Contains("Los datos se modificaron correctamente"), Messages(a));
 			Assert.Equal("Nuevo Cliente", site.Scalar("SELECT \"FERECRznSocRecep\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 6"));
+			Assert.Equal("nuevo", site.Scalar("SELECT \"FEQRImageName\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 6"));
 			Assert.Equal("Cambiada", Detail(6, 1));
 			Assert.Null(Detail(6, 2));
 			Assert.Equal("Agregada", Detail(6, 3));
