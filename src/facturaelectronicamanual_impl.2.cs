@@ -224,12 +224,12 @@ namespace GeneXus.Programs
 				A315FEQRImageName = T000O17_A315FEQRImageName[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
 				n315FEQRImageName = T000O17_n315FEQRImageName[0];
-				edtFEQRImage_Filetype = A315FEQRImageName;
-				context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
+				edtFEQRImage_Filename = A315FEQRImageName;
 				A316FEQRImageType = T000O17_A316FEQRImageType[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
 				n316FEQRImageType = T000O17_n316FEQRImageType[0];
-				edtFEQRImage_Filename = A316FEQRImageType;
+				edtFEQRImage_Filetype = A316FEQRImageType;
+				context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
 				A1EmpresaId = T000O17_A1EmpresaId[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
 				A157SobreId = T000O17_A157SobreId[0];
