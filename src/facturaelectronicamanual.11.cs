@@ -437,12 +437,12 @@ namespace GeneXus.Programs {
                   BeforeInsert0O1( ) ;
                   if ( AnyError == 0 )
                   {
-                     // The QR image name and type come from the upload control, mapped as elsewhere
-                     // on the page, and their null flags are cleared so that both columns are written.
-                     A315FEQRImageName = edtFEQRImage_Filetype;
+                     // The file name and type of the QR image are taken from the upload control,
+                     // and their null flags are cleared so that both columns are written.
+                     A315FEQRImageName = edtFEQRImage_Filename;
                      n315FEQRImageName = false;
                      AssignAttri("", false, "A315FEQRImageName", A315FEQRImageName);
-                     A316FEQRImageType = edtFEQRImage_Filename;
+                     A316FEQRImageType = edtFEQRImage_Filetype;
                      n316FEQRImageType = false;
                      AssignAttri("", false, "A316FEQRImageType", A316FEQRImageType);
                      /* Using cursor T000O29 */

@@ -329,10 +329,11 @@ namespace Tests
 			Assert.Contains("Los datos se agregaron correctamente", Messages(a));
 			long cab = Convert.ToInt64(site.Scalar("SELECT \"FECabId\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 1 AND \"FEIDDocSerie\" = 'Q'"));
 			Assert.Equal(png, (byte[])site.Scalar("SELECT \"FEQRImage\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 1 AND \"FECabId\" = @p0", cab));
-			// The page maps the upload's type to FEQRImageName and its name to FEQRImageType, in every place it reads them.
-			Assert.Equal("png", site.Scalar("SELECT \"FEQRImageName\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 1 AND \"FECabId\" = @p0", cab));
-			Assert.Equal("codigo", site.Scalar("SELECT \"FEQRImageType\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 1 AND \"FECabId\" = @p0", cab));
+			Assert.Equal("codigo", site.Scalar("SELECT \"FEQRImageName\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 1 AND \"FECabId\" = @p0", cab));
+			Assert.Equal("png", site.Scalar("SELECT \"FEQRImageType\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 1 AND \"FECabId\" = @p0", cab));
 			Page v = Open("viewer,1," + DateTime.Today.ToString("yyyyMMdd") + "," + cab, p.Browser);
+			Assert.Equal("codigo", v.Fields["FEQRIMAGE_Filename"]);
+			Assert.Equal("png", v.Fields["FEQRIMAGE_Filetype"]);
 			string src = WebUtility.HtmlDecode(Regex.Match(v.Html, "<img id=\"FEQRIMAGE_IMG\" src=\"([^\"]+)\"").Groups[1].Value);
 			Assert.NotEqual("", src);
 			HttpResponseMessage img = new HttpClient().GetAsync(new Uri(new Uri(p.Browser.Url(null)), src)).Result;
