@@ -229,7 +229,7 @@ namespace GeneXus.Application
 
       public bool isJsOutputEnabled( )
       {
-         return Request.JsOutputEnabled;
+         return true;
       }
 
       public bool IsLocalStorageSupported( )
@@ -342,7 +342,6 @@ namespace GeneXus.Application
       public readonly msglist Messages = new msglist( );
       public readonly GxWebResponse Response;
       public bool OutputEnabled = true;
-      public bool JsOutputEnabled = true;
       public bool AjaxRequest;
       public bool ForceOutput;
       public string wjLoc = "";

@@ -264,7 +264,6 @@ namespace GeneXus.Http
    {
       protected IGxContext context;
       protected GXDataArea DataArea;
-      protected bool ShowMasterPage;
 
       protected GXMasterPage( IGxContext context )
       {
@@ -274,7 +273,6 @@ namespace GeneXus.Http
       public virtual void setDataArea( GXDataArea dataArea , bool showMasterPage )
       {
          DataArea = dataArea;
-         ShowMasterPage = showMasterPage;
       }
 
       /// <summary>Styles of the master page, written in the head (the page calls it from RenderHtmlOpenForm).</summary>

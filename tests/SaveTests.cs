@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-	// Jobs 2, 5-9 and 14: saving, browsing, fetching, updating, deleting and cancelling through plain form posts.
+	// Saving, browsing, fetching, updating, deleting and cancelling through plain form posts.
 	[Collection("site")]
 	public class SaveTests
 	{
