@@ -2538,9 +2538,9 @@ namespace GeneXus.Programs
 		private long[] T000O83_A1EmpresaId;
 		private long[] T000O84_A1EmpresaId;
 		/// <summary>
-		/// T000O16 has the same header columns as T000O21, but all value arrays come first and all
-		/// flag arrays follow in one block. Code that matches these arrays by position must follow
-		/// this order, not the interleaved one used by the other header groups.
+		/// T000O16 has the same header columns as T000O21, declared with all value arrays first and
+		/// all flag arrays after them. Its buffer list in initialize follows the cursor's columns,
+		/// each value then its flag, like the other header groups.
 		/// </summary>
 		private DateTime[] T000O16_A2FEFechaAlta;
 		private long[] T000O16_A3FECabId;
