@@ -548,7 +548,7 @@ namespace GeneXus.Programs
          }
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A16FEEMINomComercial)) && ( Gx_BScreen == 0 ) )
          {
-            A16FEEMINomComercial = AV19EmpresaRazonSocial;
+            A16FEEMINomComercial = AV21EmpresaNomComercial;
             n16FEEMINomComercial = false;
             AssignAttri("", false, "A16FEEMINomComercial", A16FEEMINomComercial);
          }

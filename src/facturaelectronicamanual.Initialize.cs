@@ -1573,7 +1573,7 @@ namespace GeneXus.Programs {
          n20FEEMIEmiSucursal = false;
          A22FEEMIDomFiscal = AV17EmpresaDomicilio;
          n22FEEMIDomFiscal = false;
-         A16FEEMINomComercial = AV19EmpresaRazonSocial;
+         A16FEEMINomComercial = AV21EmpresaNomComercial;
          n16FEEMINomComercial = false;
          A15FEEMIRznSoc = AV19EmpresaRazonSocial;
          n15FEEMIRznSoc = false;

@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
          A15FEEMIRznSoc = AV19EmpresaRazonSocial;
          n15FEEMIRznSoc = false;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A15FEEMIRznSoc", A15FEEMIRznSoc);
-         A16FEEMINomComercial = AV19EmpresaRazonSocial;
+         A16FEEMINomComercial = AV21EmpresaNomComercial;
          n16FEEMINomComercial = false;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A16FEEMINomComercial", A16FEEMINomComercial);
          A17FEEMIGiroEmis = AV20EmpresaGiro;

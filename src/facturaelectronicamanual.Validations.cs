@@ -99,13 +99,13 @@ namespace GeneXus.Programs
 		                                    string GX_Parm4 )
 		{
 			Gx_mode = GX_Parm1;
-			AV19EmpresaRazonSocial = GX_Parm2;
+			AV21EmpresaNomComercial = GX_Parm2;
 			Gx_BScreen = GX_Parm3;
 			A16FEEMINomComercial = GX_Parm4;
 			n16FEEMINomComercial = false;
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A16FEEMINomComercial)) && ( Gx_BScreen == 0 ) )
 			{
-				A16FEEMINomComercial = AV19EmpresaRazonSocial;
+				A16FEEMINomComercial = AV21EmpresaNomComercial;
 				n16FEEMINomComercial = false;
 			}
 			else

@@ -106,6 +106,7 @@ namespace Tests
 			Page a = Post(p, "EENTER.");
 			Assert.Contains("Los datos se agregaron correctamente", Messages(a));
 			long cab = before + 1;
+			Assert.Equal("Otra", site.Scalar("SELECT \"FEEMINomComercial\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 2 AND \"FEFechaAlta\" = current_date AND \"FECabId\" = @p0", cab));
 			Assert.Equal("A", site.Scalar("SELECT \"FEIDDocSerie\" FROM \"FEFactura\" WHERE \"EmpresaId\" = 2 AND \"FEFechaAlta\" = current_date AND \"FECabId\" = @p0", cab));
 			foreach ( string t in Children )
 				Assert.True(Count(t, cab) == 2, t);
