@@ -1,9 +1,9 @@
 /*
  * Serves one company's hand-entry page for a single electronic invoice: a header form plus seven
  * editable grids of child rows, rendered by the GeneXus web runtime as full HTML or as Ajax and
- * single-page answers. webExecute drives every request: it resets state, then either follows a
- * pending redirect or builds the grids and combo boxes in createObjects, runs initialize, writes
- * the page head on full loads, and in its finally block emits the JSON answer or closes the HTML.
+ * single-page answers. webExecute drives every request: on first use it builds the grids and combo
+ * boxes in createObjects and runs initialize, then runs the master page, and on Ajax requests
+ * emits the JSON answer or follows a pending redirect.
  * INITWEB reads the EmpresaId request parameter and sends the page title. All other steps share
  * the fields below: current values, their Z-prefixed twins, per-grid counters, styles and control
  * names, and per-query column arrays for the header and each child table.
@@ -32,9 +32,7 @@ namespace GeneXus.Programs
 	public partial class facturaelectronicamanual : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Always reports single-page mode for the whole class. This is a constant answer and is
-		/// separate from the per-request check: webExecute still asks context.isSpaRequest on each
-		/// call before it turns JS output off, so this property alone does not decide that.
+		/// Always reports single-page mode for the whole class. This is a constant answer.
 		/// </summary>
 		public override bool IsSpa
 		{
@@ -65,9 +63,7 @@ namespace GeneXus.Programs
 			gxfirstwebparm_bkp = gxfirstwebparm;
 			gxfirstwebparm = GetPar( "EmpresaId");
 			// The current URL is pushed only for non-Ajax requests from clients without local
-			// storage. The matching PopCurUrl in webExecute tests only the local-storage
-			// condition, so anyone editing either condition must keep the push and the pop in
-			// step.
+			// storage.
 			if ( ! context.isAjaxRequest( ) )
 			{
 				if ( ! context.IsLocalStorageSupported( ) )
